@@ -3,14 +3,12 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using EConTech.Windows.MSComm;
 using EConTech.Windows.MACUI;
 using System.IO.Ports;
 using System.Timers;
 using System.Drawing.Imaging;
 using System.Reflection;
 using System.Resources;
-using CGAudio;
 using System.Net.Sockets;
 using System.Globalization;
 

@@ -1,4 +1,3 @@
-using AESND;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.IO.Ports;
 using VU_MeterLibrary;
-using MACTrackBarLib;
 using System.Xml.Serialization;
 using System.Media;
 

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ZALBEDEX.Properties;
 using EConTech.Windows.MACUI;
 using VU_MeterLibrary;
 

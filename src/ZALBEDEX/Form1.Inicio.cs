@@ -1,0 +1,223 @@
+using System;
+using System.ComponentModel;
+using System.Configuration;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace ZALBEDEX
+{
+    public partial class Form1 : Form
+    {
+        private static readonly string[] culturas = { "en", "pt-BR", "es" };
+
+        public Form1()
+        {
+            envio = new EnviarPacote();
+            InitializeComponent();
+            alocaMedidores();
+            setaValores();
+            int idioma;
+            int.TryParse(ConfigurationManager.AppSettings["Idioma"], out idioma);
+            if (idioma < 0 || idioma >= culturas.Length) idioma = 0;
+            Gci = new CultureInfo(culturas[idioma]);
+            cmbIdioma.SelectedIndex = idioma;
+            UpdateVisualLanguage();
+            clearTabs();
+            atualizaBP();
+            limpaVULed();
+            Menu.SelectedTab = tabCarregando;
+            lbAtualizacao.Visible = false;
+            Shown += (s, e) => procuraUnidadeUSB();
+            FormUpdateTimer.Start();
+            ReadWriteThread.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// Controles que nenhuma outra parte configura.
+        /// </summary>
+        private void InitializeComponentPart19()
+        {
+            this.AutoScaleDimensions = new SizeF(96F, 96F);
+            this.AutoScaleMode = AutoScaleMode.Dpi;
+            // Botões do menu lateral: cada um abre a aba guardada no seu Tag.
+            Button[] menu = { button14, button16, button20, button21, button22, button38, button42, button43, button47 };
+            string[] textos = { "Início", "Presets", "Programação", "Conexão", "Configuração", "Senha", "Atualização", "Avançado", "Avançado 2" };
+            TabPage[] abas = { tabInicial, tabPreset, tabProgramacao, tabConexao, tabConfiguracao, tabSenha, tabAtualizacao, tabEscondidos, tabEscondidos2 };
+            string[] nomes = { "button14", "button16", "button20", "button21", "button22", "button38", "button42", "button43", "button47" };
+            for (int i = 0; i < menu.Length; i++)
+            {
+                menu[i].Name = nomes[i];
+                menu[i].Text = textos[i];
+                menu[i].Tag = abas[i];
+                menu[i].Location = new Point(3, 110 + i * 32);
+                menu[i].Size = new Size(90, 28);
+                menu[i].TabStop = false;
+                menu[i].Visible = i < 7;
+                menu[i].Click += new EventHandler(this.btnMenu_Click);
+            }
+            // Rótulos e listas da data e hora da unidade, na aba de programação.
+            Label[] rotulos = { label15, label16, label17, label18, label22, label25 };
+            ComboBox[] listas = { comboBox4, comboBox5, comboBox6, comboBox7, comboBox8, comboBox9 };
+            string[] textosData = { "Dia", "Mês", "Ano", "Hora", "Minuto", "Semana" };
+            string[] nomesRotulos = { "label15", "label16", "label17", "label18", "label22", "label25" };
+            string[] nomesListas = { "comboBox4", "comboBox5", "comboBox6", "comboBox7", "comboBox8", "comboBox9" };
+            for (int i = 0; i < rotulos.Length; i++)
+            {
+                rotulos[i].Name = nomesRotulos[i];
+                rotulos[i].Text = textosData[i];
+                rotulos[i].AutoSize = true;
+                rotulos[i].Location = new Point(900 + (i % 3) * 58, 300 + (i / 3) * 40);
+                listas[i].Name = nomesListas[i];
+                listas[i].DropDownStyle = ComboBoxStyle.DropDownList;
+                listas[i].Location = new Point(900 + (i % 3) * 58, 316 + (i / 3) * 40);
+                listas[i].Size = new Size(54, 21);
+                tabProgramacao.Controls.Add(rotulos[i]);
+                tabProgramacao.Controls.Add(listas[i]);
+            }
+            // Barra das abas de processamento, abaixo do Menu; picEnhancer e picMult já estão nela.
+            PictureBox[] faixa = { picInput, picAgc, picLimiter, picClipper, picDensity, picOut, picMpx };
+            string[] nomesFaixa = { "picInput", "picAgc", "picLimiter", "picClipper", "picDensity", "picOut", "picMpx" };
+            string[] tags = { "0", "1", "3", "4", "5", "6", "7" };
+            int[] xs = { 7, 132, 549, 691, 833, 975, 1117 };
+            for (int i = 0; i < faixa.Length; i++)
+            {
+                faixa[i].Name = nomesFaixa[i];
+                faixa[i].Tag = tags[i];
+                faixa[i].BackColor = Color.Transparent;
+                faixa[i].Enabled = false;
+                faixa[i].Location = new Point(xs[i], 488);
+                faixa[i].Size = new Size(137, 24);
+                faixa[i].SizeMode = PictureBoxSizeMode.StretchImage;
+                faixa[i].TabStop = false;
+                faixa[i].MouseClick += new MouseEventHandler(this.picInput_MouseClick);
+                faixa[i].MouseEnter += new EventHandler(this.picInput_MouseEnter);
+                faixa[i].MouseLeave += new EventHandler(this.picInput_MouseLeave);
+            }
+            // Lâmpadas e medidores do painel inferior.
+            VU_MeterLibrary.VuMeter[] lampadas = { imgOverIR, imgHRAgc3, imgHRAgc4 };
+            string[] nomesLampadas = { "imgOverIR", "imgHRAgc3", "imgHRAgc4" };
+            Point[] posLampadas = { new Point(40, 420), new Point(330, 420), new Point(350, 420) };
+            for (int i = 0; i < lampadas.Length; i++)
+            {
+                configuraMedidor(lampadas[i], nomesLampadas[i], posLampadas[i], new Size(12, 12), 1, 1);
+                lampadas[i].Led1ColorOn = Color.Red;
+                lampadas[i].LedSize = new Size(12, 12);
+            }
+            VU_MeterLibrary.VuMeter[] medidores = { vuAnalogico, vuDigital, vuClipperMBLow, vuMeter20, vuMeter31 };
+            string[] nomesMedidores = { "vuAnalogico", "vuDigital", "vuClipperMBLow", "vuMeter20", "vuMeter31" };
+            Point[] posMedidores = { new Point(60, 420), new Point(80, 420), new Point(700, 524), new Point(1100, 524), new Point(1130, 524) };
+            for (int i = 0; i < medidores.Length; i++)
+            {
+                if (i < 2)
+                {
+                    configuraMedidor(medidores[i], nomesMedidores[i], posMedidores[i], new Size(12, 12), 1, 1);
+                    medidores[i].Led1ColorOn = Color.Lime;
+                    medidores[i].LedSize = new Size(12, 12);
+                }
+                else
+                    configuraMedidor(medidores[i], nomesMedidores[i], posMedidores[i], new Size(18, 151), 30, 30);
+            }
+            lbPresetAtual.Name = "lbPresetAtual";
+            lbPresetAtual.AutoSize = true;
+            lbPresetAtual.Location = new Point(100, 404);
+            lbVersao.Name = "lbVersao";
+            lbVersao.AutoSize = true;
+            lbVersao.Location = new Point(1100, 404);
+            lbVersao.Text = "v" + typeof(Form1).Assembly.GetName().Version.ToString(2);
+            imageList1.ColorDepth = ColorDepth.Depth24Bit;
+            imageList1.ImageSize = new Size(16, 16);
+            toolTipGlobal.IsBalloon = true;
+            toolTipGlobal.ShowAlways = true;
+            toolTipGlobal.Popup += new PopupEventHandler(this.toolTipGlobal_Popup);
+            timerAlive.Interval = 2000;
+            timerAlive.Tick += new EventHandler(this.timerAlive_Tick);
+            timerEnvioPreset.Interval = 200;
+            timerEnvioPreset.Tick += new EventHandler(this.timerEnvioPreset_Tick);
+            timerPreset.Interval = 1000;
+            timerPreset.Tick += new EventHandler(this.timerPreset_Tick);
+            FormUpdateTimer.Interval = 50;
+            FormUpdateTimer.Tick += new EventHandler(this.FormUpdateTimer_Tick);
+            ReadWriteThread.WorkerSupportsCancellation = true;
+            ReadWriteThread.DoWork += new DoWorkEventHandler(this.ReadWriteThread_DoWork);
+            openPreset.Filter = "Todos os arquivos (*.*)|*.*";
+            importPreset.Filter = "Preset (*.pre)|*.pre|Todos os arquivos (*.*)|*.*";
+            exportPreset.Filter = "Preset (*.pre)|*.pre";
+            exportPreset.DefaultExt = "pre";
+        }
+
+        private void configuraMedidor(VU_MeterLibrary.VuMeter vu, string nome, Point local, Size tamanho, int leds, int maximo)
+        {
+            vu.Name = nome;
+            vu.Location = local;
+            vu.Size = tamanho;
+            vu.BackColor = Color.Silver;
+            vu.VerticalBar = true;
+            vu.UseLedLight = true;
+            vu.Led1Count = leds;
+            vu.Led2Count = 0;
+            vu.Led3Count = 0;
+            vu.Led1ColorOff = Color.FromArgb(40, 40, 40);
+            vu.LedSize = new Size(16, 4);
+            vu.LedSpace = 1;
+            vu.LevelMax = maximo;
+        }
+
+        private void btnMenu_Click(object sender, EventArgs e)
+        {
+            Menu.SelectedTab = (TabPage)((Control)sender).Tag;
+            clearTabs();
+            atualizaBP();
+        }
+
+        /// <summary>
+        /// Volta as figuras da barra de abas à imagem normal.
+        /// </summary>
+        private void clearTabs()
+        {
+            picInput.Image = bitInputNormal;
+            picAgc.Image = bitAgcNormal;
+            picEnhancer.Image = bitEnhancerNormal;
+            picMult.Image = bitMultNormal;
+            picLimiter.Image = bitLimiterNormal;
+            picClipper.Image = bitClipperNormal;
+            picDensity.Image = bitDensityNormal;
+            picOut.Image = bitOutputNormal;
+            picMpx.Image = bitTXNormal;
+        }
+
+        /// <summary>
+        /// Mostra na tela inicial e na barra de abas os blocos que estão em bypass.
+        /// </summary>
+        private void atualizaBP()
+        {
+            msgAgc.Visible = rbAgcBPON.Checked;
+            msgEnhancer.Visible = rbEnhancerBypassON.Checked;
+            msgMult.Visible = rbMultBPON.Checked;
+            msgLimiter.Visible = rbLimBPON.Checked;
+            msgLimiterMute.Visible = cbLimiter1Mute.Checked || cbLimiter2Mute.Checked || cbLimiter3Mute.Checked || cbLimiter4Mute.Checked;
+            msgLR.Visible = rbBPProcessadorON.Checked;
+            msgTx.Visible = rbMpxMono.Checked;
+            if (rbAgcBPON.Checked) picAgc.Image = bitAgcPisca;
+            if (rbEnhancerBypassON.Checked) picEnhancer.Image = bitEnhancerPisca;
+            if (rbMultBPON.Checked) picMult.Image = bitMultPisca;
+            if (rbLimBPON.Checked) picLimiter.Image = bitLimiterPisca;
+            if (rbBPProcessadorON.Checked) picOut.Image = bitOutputPisca;
+        }
+
+        /// <summary>
+        /// Envia um parâmetro: cabeçalho do comando e o valor em int32 little-endian.
+        /// Nada é enviado no modo de visualização (envioBlocked).
+        /// </summary>
+        private unsafe void SendCommand(int cmd, int value)
+        {
+            if (envio.envioBlocked || lendoUnidade)
+                return;
+            byte* buf = stackalloc byte[16];
+            envio.montaPacoteDireto(buf, (uint)cmd);
+            int n = envio.TamanhoCabecalho();
+            *(int*)(buf + n) = value;
+            SendPacketFast(buf, n + 4, 0);
+        }
+    }
+}
