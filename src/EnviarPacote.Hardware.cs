@@ -26,6 +26,7 @@ unsafe partial class EnviarPacote
     public const uint RESET = 0xAB13;
     public const uint FINDER = 0xAB14;
     public const uint PRESET_ATUAL = 0xAB15;
+    public const uint IDIOMA = 0xAB16;
 
     // Tamanho do cabeçalho que montaPacoteDireto escreve no modo em uso.
     public int TamanhoCabecalho()

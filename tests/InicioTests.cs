@@ -23,8 +23,7 @@ namespace ZALBEDEX.Tests
             {
                 var menu = f.Acha<TabControl>("Menu");
                 var bloco = f.Acha<PictureBox>("pictureBox2");
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(bloco, new object[] { System.EventArgs.Empty });
+                bloco.Clica();
                 Assert.Equal("tabAgc", menu.SelectedTab.Name);
                 Assert.True(f.Acha<Button>("button7").Visible);
                 f.Acha<Button>("button7").PerformClick();

@@ -61,6 +61,10 @@ namespace ZALBEDEX.Tests
             return f;
         }
 
+        /// <summary>Um clique do usuário num controle sem PerformClick.</summary>
+        public static void Clica(this Control c) =>
+            c.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+
         public static T Acha<T>(this Form1 f, string nome) where T : Control => (T)f.Controls.Find(nome, true)[0];
 
         public static T Campo<T>(this Form1 f, string nome) =>
