@@ -27,6 +27,50 @@ unsafe partial class EnviarPacote
     public const uint FINDER = 0xAB14;
     public const uint PRESET_ATUAL = 0xAB15;
     public const uint IDIOMA = 0xAB16;
+    public const uint LE_VERSAO_HARDWARE = 0xAB17;
+    public const uint ESCREVE_DESCRICAO = 0xAB18;
+    public const uint LE_MANUTENCAO = 0xAB19;
+    public const uint DEBUG = 0xAB1A;
+
+    // Tamanhos dos campos que a unidade guarda.
+    public const int PRESETS = 40;
+    public const int TAM_NOME_PRESET = 16;
+    public const int TAM_OBS_PRESET = 32;
+    public const int TAM_DESCRICAO = 50;
+    public const int TAM_REDE = 19;
+    public const int TAM_PROGRAMACAO = 7 * 12 * 3;
+    public const int TAM_CONFIGURACAO = 60;
+    public const int TAM_VERSAO = 16;
+    public const int TAM_PRESET = 8 * 256;
+
+    private static void* aloca(int tamanho)
+    {
+        byte* p = (byte*)System.Runtime.InteropServices.Marshal.AllocHGlobal(tamanho);
+        for (int i = 0; i < tamanho; i++)
+            p[i] = 0;
+        return p;
+    }
+
+    /// <summary>
+    /// Reserva os vetores onde a thread de leitura guarda as respostas da unidade.
+    /// </summary>
+    public void alocaVetores()
+    {
+        vetorNomePreset = (sbyte*)aloca(PRESETS * TAM_NOME_PRESET);
+        vetorDescPreset = (sbyte*)aloca(PRESETS * TAM_OBS_PRESET);
+        vetPreset = (byte*)aloca(TAM_PRESET);
+        vetorProgramacao = (byte*)aloca(TAM_PROGRAMACAO);
+        for (int i = 0; i < TAM_PROGRAMACAO; i += 3)
+            vetorProgramacao[i] = 0xFF;
+        vetorIpPorta = (sbyte*)aloca(TAM_REDE);
+        vetorSenha = (byte*)aloca(4);
+        vetorDescricaoEquip = (sbyte*)aloca(TAM_DESCRICAO);
+        vetorConfiguracao = (sbyte*)aloca(TAM_CONFIGURACAO);
+        vetorVersaoHardware = (sbyte*)aloca(TAM_VERSAO);
+        screenSaverTimeout = (ushort*)aloca(2);
+        languageVal = (byte*)aloca(1);
+        buzzerOn = (byte*)aloca(1);
+    }
 
     // Tamanho do cabeçalho que montaPacoteDireto escreve no modo em uso.
     public int TamanhoCabecalho()

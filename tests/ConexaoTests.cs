@@ -34,13 +34,15 @@ namespace ZALBEDEX.Tests
         {
             using (var u = new UnidadeTeste())
             using (Form1 f = Tela.Abre())
+            using (var dialogos = new Dialogos("OK"))
             {
                 f.Acha<Button>("button21").PerformClick();
                 f.Acha<TextBox>("txtIPConnection").Text = "unidade";
                 f.Acha<TextBox>("porta").Text = u.Porta.ToString();
                 f.Acha<Button>("btnEthernetConnect").PerformClick();
+                Assert.Equal(1, dialogos.Vistos);
                 Assert.True(f.Acha<Button>("btnEthernetConnect").Enabled);
-                Assert.Null(u.RecebeComando((int)EnviarPacote.LE_TUDO, f));
+                Assert.Null(u.RecebeComando((int)EnviarPacote.LE_TUDO, f, 1));
             }
         }
 

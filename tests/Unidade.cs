@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -16,27 +17,43 @@ namespace ZALBEDEX.Tests
         public readonly UdpClient Socket = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
         public int Porta => ((IPEndPoint)Socket.Client.LocalEndPoint).Port;
         public IPEndPoint Programa;
+        private readonly System.Collections.Concurrent.BlockingCollection<byte[]> recebidos = new System.Collections.Concurrent.BlockingCollection<byte[]>();
 
-        public UnidadeTeste() { Socket.Client.ReceiveTimeout = 3000; }
-
-        public byte[] Recebe()
+        // Uma thread lê tudo o que chega e responde ao alive, como a unidade faz.
+        public UnidadeTeste()
         {
-            byte[] r = Socket.Receive(ref Programa);
-            return r;
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        IPEndPoint de = null;
+                        byte[] p = Socket.Receive(ref de);
+                        Programa = de;
+                        if (Comando(p) == (int)EnviarPacote.ALIVE)
+                            Socket.Send(p, 4, de);
+                        else
+                            recebidos.Add(p);
+                    }
+                }
+                catch (SocketException) { }
+                catch (ObjectDisposedException) { }
+            }) { IsBackground = true }.Start();
         }
 
         public static int Comando(byte[] p) => p[0] | (p[1] << 8);
 
         /// <summary>Recebe até chegar um pacote com o comando pedido; null se não chegar.</summary>
-        public byte[] RecebeComando(int comando, Form1 tela)
+        public byte[] RecebeComando(int comando, Form1 tela, int segundos = 3)
         {
-            DateTime fim = DateTime.Now.AddSeconds(3);
+            DateTime fim = DateTime.Now.AddSeconds(segundos);
             while (DateTime.Now < fim)
             {
                 Application.DoEvents();
-                if (Socket.Available == 0) { System.Threading.Thread.Sleep(10); continue; }
-                byte[] p = Recebe();
-                if (Comando(p) == comando) return p;
+                byte[] p;
+                if (recebidos.TryTake(out p, 10) && Comando(p) == comando)
+                    return p;
             }
             return null;
         }
@@ -49,6 +66,35 @@ namespace ZALBEDEX.Tests
         }
 
         public void Dispose() { Socket.Close(); }
+    }
+
+    /// <summary>
+    /// Responde às caixas de mensagem e aos diálogos de arquivo que se abrirem, clicando no botão
+    /// de um dos textos dados, como o usuário.
+    /// </summary>
+    public sealed class Dialogos : IDisposable
+    {
+        private readonly Timer relogio = new Timer { Interval = 100 };
+        public int Vistos;
+
+        public Dialogos(params string[] botoes)
+        {
+            relogio.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
+                    if (!(f is Form1))
+                        foreach (Control c in f.Controls)
+                            if (c is Button b && Array.IndexOf(botoes, b.Text.Replace("&", "")) >= 0)
+                            {
+                                Vistos++;
+                                b.PerformClick();
+                                return;
+                            }
+            };
+            relogio.Start();
+        }
+
+        public void Dispose() { relogio.Dispose(); }
     }
 
     public static class Tela

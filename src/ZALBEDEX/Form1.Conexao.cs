@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Collections.Concurrent;
+using System.Configuration;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -65,7 +66,7 @@ namespace ZALBEDEX
             string texto = txtIPConnection.Text.Trim();
             if (texto.Split('.').Length != 4 || !IPAddress.TryParse(texto, out ip) || !int.TryParse(porta.Text.Trim(), out p) || p < 1 || p > 65535)
             {
-                StatusBox_txtbx.Text = "Invalid IP address or port.";
+                MessageBox.Show("Invalid IP address or port.");
                 return;
             }
             if (envio.bConnectUDP)
@@ -82,6 +83,7 @@ namespace ZALBEDEX
             StatusBox_txtbx.Text = "Connected to " + texto + ":" + p;
             pedeConfiguracoes();
             envio.PlayVU();
+            timerPreset.Enabled = true;
             timerAlive.Interval = 3000;
             timerAlive.Enabled = true;
         }
@@ -97,7 +99,8 @@ namespace ZALBEDEX
         private void pedeConfiguracoes()
         {
             uint[] pedidos = { EnviarPacote.LE_TUDO, EnviarPacote.LE_NOMES_PRESET, EnviarPacote.PRESET_ATUAL, EnviarPacote.LE_REDE,
-                EnviarPacote.LE_SENHA, EnviarPacote.LE_PROGRAMACAO, EnviarPacote.LE_CONFIGURACAO };
+                EnviarPacote.LE_SENHA, EnviarPacote.LE_PROGRAMACAO, EnviarPacote.LE_CONFIGURACAO, EnviarPacote.LE_MANUTENCAO,
+                EnviarPacote.LE_VERSAO_HARDWARE };
             foreach (uint pedido in pedidos)
                 enviaPedido(pedido, null);
         }
@@ -145,13 +148,82 @@ namespace ZALBEDEX
             }
         }
 
-        // Respostas das outras áreas (presets, rede, senha, programação, configuração).
-        private void trataRespostaArea(uint codigo, byte[] r, int cab)
+        // Códigos das respostas já guardadas nos campos de envio, à espera da thread da tela.
+        private readonly ConcurrentQueue<uint> respostasChegadas = new ConcurrentQueue<uint>();
+
+        // Respostas das outras áreas: a thread de leitura guarda cada uma no campo de envio do seu nome.
+        private unsafe void trataRespostaArea(uint codigo, byte[] r, int cab)
         {
+            switch (codigo)
+            {
+                case EnviarPacote.LE_NOMES_PRESET:
+                    int i = r[cab];
+                    if (i >= EnviarPacote.PRESETS)
+                        return;
+                    copia(r, cab + 1, (byte*)envio.vetorNomePreset + i * EnviarPacote.TAM_NOME_PRESET, EnviarPacote.TAM_NOME_PRESET);
+                    copia(r, cab + 1 + EnviarPacote.TAM_NOME_PRESET, (byte*)envio.vetorDescPreset + i * EnviarPacote.TAM_OBS_PRESET, EnviarPacote.TAM_OBS_PRESET);
+                    nomesChegados.Enqueue(i);
+                    break;
+                case EnviarPacote.PRESET_ATUAL:
+                    presetAtual = r[cab];
+                    break;
+                case EnviarPacote.LE_PRESET:
+                    guardaDadosPreset(r, cab);
+                    break;
+                case EnviarPacote.LE_REDE:
+                    copia(r, cab, (byte*)envio.vetorIpPorta, EnviarPacote.TAM_REDE);
+                    break;
+                case EnviarPacote.LE_SENHA:
+                    copia(r, cab, envio.vetorSenha, 4);
+                    break;
+                case EnviarPacote.LE_PROGRAMACAO:
+                    if (r[cab] < 7)
+                        copia(r, cab + 1, envio.vetorProgramacao + r[cab] * 36, 36);
+                    break;
+                case EnviarPacote.LE_CONFIGURACAO:
+                    copia(r, cab, (byte*)envio.vetorDescricaoEquip, EnviarPacote.TAM_DESCRICAO);
+                    copia(r, cab + EnviarPacote.TAM_DESCRICAO, (byte*)envio.screenSaverTimeout, 2);
+                    copia(r, cab + EnviarPacote.TAM_DESCRICAO + 2, envio.languageVal, 1);
+                    copia(r, cab + EnviarPacote.TAM_DESCRICAO + 3, envio.buzzerOn, 1);
+                    break;
+                case EnviarPacote.LE_MANUTENCAO:
+                    copia(r, cab, (byte*)envio.vetorConfiguracao, EnviarPacote.TAM_CONFIGURACAO);
+                    break;
+                case EnviarPacote.LE_VERSAO_HARDWARE:
+                    copia(r, cab, (byte*)envio.vetorVersaoHardware, EnviarPacote.TAM_VERSAO);
+                    break;
+                default:
+                    return;
+            }
+            respostasChegadas.Enqueue(codigo);
         }
 
         private void aplicaRespostasArea()
         {
+            uint codigo;
+            while (respostasChegadas.TryDequeue(out codigo))
+            {
+                lendoUnidade = true;
+                try
+                {
+                    switch (codigo)
+                    {
+                        case EnviarPacote.LE_NOMES_PRESET: mostraNomesPreset(); break;
+                        case EnviarPacote.PRESET_ATUAL: mostraPresetAtual(); break;
+                        case EnviarPacote.LE_PRESET: presetRecebido(); break;
+                        case EnviarPacote.LE_REDE: mostraRede(); break;
+                        case EnviarPacote.LE_SENHA: verificaModoVisualizacao(); break;
+                        case EnviarPacote.LE_PROGRAMACAO: mostraDiaProgramacao(); break;
+                        case EnviarPacote.LE_CONFIGURACAO: mostraConfiguracao(); break;
+                        case EnviarPacote.LE_MANUTENCAO: mostraManutencao(); break;
+                        case EnviarPacote.LE_VERSAO_HARDWARE: mostraManutencao(); break;
+                    }
+                }
+                finally
+                {
+                    lendoUnidade = false;
+                }
+            }
         }
 
         private void ReadWriteThread_DoWork(object sender, DoWorkEventArgs e)
@@ -188,12 +260,50 @@ namespace ZALBEDEX
             }
         }
 
+        /// <summary>
+        /// Pede a todas as unidades da rede que respondam (no endereço do Finder, que por padrão é o
+        /// de broadcast) e lista cada resposta: IP, porta, serial, versão e descrição.
+        /// </summary>
         private void btnFinder_Click_1(object sender, EventArgs e)
         {
+            gridFinder.Rows.Clear();
+            IPAddress destino;
+            int portaFinder;
+            if (!IPAddress.TryParse(ConfigurationManager.AppSettings["EnderecoFinder"], out destino)
+                || !int.TryParse(ConfigurationManager.AppSettings["PortaFinder"], out portaFinder))
+                return;
+            byte[] pedido = { unchecked((byte)EnviarPacote.FINDER), (byte)(EnviarPacote.FINDER >> 8), 0, 0 };
+            UdpClient finder = envio.udpClientFinder;
+            while (finder.Available > 0)
+                finder.Receive(ref envio.RemoteIpFinder);
+            finder.Send(pedido, pedido.Length, new IPEndPoint(destino, portaFinder));
+            btnFinder.Enabled = false;
+            DateTime fim = DateTime.Now.AddMilliseconds(1500);
+            while (DateTime.Now < fim)
+            {
+                Application.DoEvents();
+                if (finder.Available == 0)
+                {
+                    Thread.Sleep(20);
+                    continue;
+                }
+                // Resposta: [porta (2)][serial (16)][versão (8)][descrição (32)].
+                byte[] r = finder.Receive(ref envio.RemoteIpFinder);
+                envio.udpReceiveFinder = r;
+                if (r.Length < 4 + 58 || (r[0] | (r[1] << 8)) != EnviarPacote.FINDER)
+                    continue;
+                gridFinder.Rows.Add(envio.RemoteIpFinder.Address.ToString(), (r[4] | (r[5] << 8)).ToString(),
+                    texto(r, 6, 16), texto(r, 22, 8), texto(r, 30, 32));
+            }
+            btnFinder.Enabled = true;
         }
 
         private void gridFinder_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.RowIndex >= gridFinder.Rows.Count || gridFinder.Rows[e.RowIndex].IsNewRow)
+                return;
+            txtIPConnection.Text = Convert.ToString(gridFinder.Rows[e.RowIndex].Cells[0].Value);
+            porta.Text = Convert.ToString(gridFinder.Rows[e.RowIndex].Cells[1].Value);
         }
 
         // A unidade parou de responder: avisa o usuário e volta à aba de conexão.
@@ -209,8 +319,8 @@ namespace ZALBEDEX
             }
             btnEthernetConnect.Enabled = true;
             limpaVULed();
-            StatusBox_txtbx.Text = "The unit stopped answering. Please connect again.";
             Menu.SelectedTab = tabConexao;
+            MessageBox.Show("The unit stopped answering. Please connect again.");
         }
     }
 }

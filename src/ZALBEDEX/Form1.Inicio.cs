@@ -14,6 +14,7 @@ namespace ZALBEDEX
         public Form1()
         {
             envio = new EnviarPacote();
+            envio.alocaVetores();
             InitializeComponent();
             alocaMedidores();
             setaValores();
