@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 dotnet build tests/ZALBEDEX.Tests.csproj -nologo -v q || exit 1
 cd tests/bin/Debug/net48
 runner=$(ls ~/.nuget/packages/xunit.runner.console/*/tools/net48/xunit.console.exe | tail -1)
-MONO_IOMAP=all xvfb-run -a mono "$runner" ZALBEDEX.Tests.dll -noshadow -parallel none | tee /tmp/zalbedex-tests.log
+MONO_IOMAP=all timeout 1200 xvfb-run -a mono "$runner" ZALBEDEX.Tests.dll -noshadow | tee /tmp/zalbedex-tests.log
 rc=${PIPESTATUS[0]}
 total=$(grep -oE 'Total: [0-9]+' /tmp/zalbedex-tests.log | tail -1 | grep -oE '[0-9]+')
 failed=$(grep -oE 'Failed: [0-9]+' /tmp/zalbedex-tests.log | tail -1 | grep -oE '[0-9]+')

@@ -13,7 +13,7 @@ namespace ZALBEDEX.Tests
         [Fact]
         public void FirmwareChegaInteiroEEmOrdemAoDSPEscolhido()
         {
-            string arquivo = Path.GetTempFileName();
+            string arquivo = Tela.ArquivoTemporario("firmware.bin");
             byte[] conteudo = Enumerable.Range(0, 300).Select(i => (byte)(i * 7)).ToArray();
             File.WriteAllBytes(arquivo, conteudo);
             using (var u = new UnidadeTeste())
@@ -36,7 +36,7 @@ namespace ZALBEDEX.Tests
                 }
                 Assert.Equal(conteudo, recebido);
             }
-            File.Delete(arquivo);
+            Directory.Delete(Path.GetDirectoryName(arquivo), true);
         }
 
         [Fact]

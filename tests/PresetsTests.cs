@@ -67,7 +67,7 @@ namespace ZALBEDEX.Tests
         [Fact]
         public void PresetExportadoEImportadoEnviaOsMesmosDados()
         {
-            string arquivo = Path.Combine(Path.GetTempPath(), "zalbedex-teste-" + Guid.NewGuid().ToString("N") + ".pre");
+            string arquivo = Tela.ArquivoTemporario("preset.pre");
             using (var u = new UnidadeTeste())
             using (Form1 f = Tela.Abre())
             using (new Dialogos("Save", "Open"))
@@ -89,7 +89,7 @@ namespace ZALBEDEX.Tests
                 Assert.Equal(new byte[] { 27, 0xFF }, u.RecebeComando((int)EnviarPacote.ESCREVE_PRESET, f).Skip(4).Take(2));
                 byte[] bloco = u.RecebeComando((int)EnviarPacote.ESCREVE_PRESET, f);
                 Assert.Equal(new byte[] { 27, 0, 2 }.Concat(pares), bloco.Skip(4));
-                File.Delete(arquivo);
+                Directory.Delete(Path.GetDirectoryName(arquivo), true);
             }
         }
     }

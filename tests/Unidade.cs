@@ -111,6 +111,14 @@ namespace ZALBEDEX.Tests
         public static void Clica(this Control c) =>
             c.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
 
+        /// <summary>Um arquivo numa pasta nova e vazia, para o diálogo de arquivo não ter o que mostrar.</summary>
+        public static string ArquivoTemporario(string nome)
+        {
+            string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zalbedex-teste-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(pasta);
+            return System.IO.Path.Combine(pasta, nome);
+        }
+
         public static T Acha<T>(this Form1 f, string nome) where T : Control => (T)f.Controls.Find(nome, true)[0];
 
         public static T Campo<T>(this Form1 f, string nome) =>

@@ -30,17 +30,22 @@ namespace ZALBEDEX
         private void FormUpdateTimer_Tick(object sender, EventArgs e)
         {
             int[] par;
+            int aplicadas = respostasChegadas.Count;
             lendoUnidade = true;
             try
             {
                 while (paresRecebidos.TryDequeue(out par))
+                {
                     atualizaComponenteVisual(par[0], par[1]);
+                    aplicadas++;
+                }
             }
             finally
             {
                 lendoUnidade = false;
             }
             aplicaRespostasArea();
+            avancaProgresso(aplicadas);
             if (envio.bConnectUDP)
             {
                 if (envio.uAlive != 0)

@@ -7,8 +7,8 @@ namespace ZALBEDEX
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Abre a unidade USB do caminho configurado e lê as suas configurações; sem unidade,
-        /// mostra lbAtualizacao e segue para a tela inicial.
+        /// Abre a unidade USB do caminho configurado e lê as suas configurações, com o progresso em
+        /// progressao; sem unidade, mostra lbAtualizacao. Depois segue para a tela inicial.
         /// </summary>
         private void procuraUnidadeUSB()
         {
@@ -24,10 +24,19 @@ namespace ZALBEDEX
             {
                 envio.bModoTransmissao = EnviarPacote.USB;
                 pedeConfiguracoes();
+                envio.PlayVU();
+                timerPreset.Enabled = true;
             }
             else
                 lbAtualizacao.Visible = true;
             espera.Start();
+        }
+
+        // Cada resposta aplicada enquanto a tela de carga está à vista avança a barra de progresso.
+        private void avancaProgresso(int respostas)
+        {
+            if (Menu.SelectedTab == tabCarregando && respostas > 0)
+                progressao.Level = Math.Min(progressao.LevelMax, progressao.Level + respostas);
         }
     }
 }

@@ -1,7 +1,9 @@
 // Plain stand-in for the unit (the FM audio processor), which is a device and is not rebuilt.
 // It listens on 127.0.0.1 (the unit's port, and the Finder's port), keeps the unit's state in
 // memory (loaded from a text file that a person can edit), changes it when the program sets
-// something, answers what the program asks from it and prints one line per packet.
+// something, answers what the program asks from it and prints one line per packet. Given a path
+// as its fourth argument it also serves as the USB unit: a pseudo-terminal in raw mode, linked
+// at that path, that takes and answers fixed-size reports (report id 0, then the packet).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -9,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 
@@ -38,10 +41,67 @@ internal static class Unidade
         porta = args.Length > 0 ? int.Parse(args[0]) : 5000;
         arquivo = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unidade.txt");
         int portaFinder = args.Length > 2 ? int.Parse(args[2]) : 5001;
+        // USB: argumentos "porta arquivo portaFinder caminho".
         Carrega();
         Console.WriteLine("unidade de teste em 127.0.0.1:" + porta + ", finder em " + portaFinder + " (" + parametros.Count + " parâmetros de " + arquivo + ")");
         new Thread(() => Escuta(portaFinder)) { IsBackground = true }.Start();
+        if (args.Length > 3)
+            new Thread(() => ServeUSB(args[3])) { IsBackground = true }.Start();
         Escuta(porta);
+    }
+
+    const int TAMANHO_RELATORIO = 65;
+    [DllImport("libc", SetLastError = true)] static extern int posix_openpt(int flags);
+    [DllImport("libc")] static extern int grantpt(int fd);
+    [DllImport("libc")] static extern int unlockpt(int fd);
+    [DllImport("libc")] static extern IntPtr ptsname(int fd);
+    [DllImport("libc")] static extern int open(string caminho, int flags);
+    [DllImport("libc")] static extern int tcgetattr(int fd, byte[] termios);
+    [DllImport("libc")] static extern int tcsetattr(int fd, int quando, byte[] termios);
+    [DllImport("libc")] static extern void cfmakeraw(byte[] termios);
+    [DllImport("libc")] static extern IntPtr read(int fd, byte[] buf, IntPtr n);
+    [DllImport("libc")] static extern IntPtr write(int fd, byte[] buf, IntPtr n);
+    [DllImport("libc")] static extern int symlink(string alvo, string caminho);
+
+    // A unidade USB: um pseudo-terminal em modo raw ligado no caminho dado.
+    static void ServeUSB(string caminho)
+    {
+        const int O_RDWR = 2, O_NOCTTY = 0x100;
+        int mestre = posix_openpt(O_RDWR | O_NOCTTY);
+        grantpt(mestre);
+        unlockpt(mestre);
+        string escravo = Marshal.PtrToStringAnsi(ptsname(mestre));
+        int fdEscravo = open(escravo, O_RDWR | O_NOCTTY);
+        byte[] termios = new byte[64];
+        tcgetattr(fdEscravo, termios);
+        cfmakeraw(termios);
+        tcsetattr(fdEscravo, 0, termios);
+        File.Delete(caminho);
+        symlink(escravo, caminho);
+        Console.WriteLine("unidade USB em " + caminho + " (" + escravo + ")");
+        byte[] relatorio = new byte[TAMANHO_RELATORIO];
+        while (true)
+        {
+            int lidos = 0;
+            while (lidos < TAMANHO_RELATORIO)
+            {
+                byte[] parte = new byte[TAMANHO_RELATORIO - lidos];
+                int n = (int)read(mestre, parte, (IntPtr)parte.Length);
+                if (n <= 0) { Thread.Sleep(50); continue; }
+                Array.Copy(parte, 0, relatorio, lidos, n);
+                lidos += n;
+            }
+            List<byte[]> respostas;
+            lock (trava)
+                respostas = Trata(relatorio.Skip(5).ToArray(), relatorio[1] | (relatorio[2] << 8));
+            foreach (byte[] r in respostas)
+            {
+                // O relatório leva o id 0 na frente e tem tamanho fixo; o que não cabe fica de fora.
+                byte[] saida = new byte[TAMANHO_RELATORIO];
+                Array.Copy(r, 0, saida, 1, Math.Min(r.Length, TAMANHO_RELATORIO - 1));
+                write(mestre, saida, (IntPtr)saida.Length);
+            }
+        }
     }
 
     static void Escuta(int numero)
