@@ -19,10 +19,15 @@ namespace ZALBEDEX.Tests
         [Fact]
         public void BlocoDaTelaInicialAbreOEstagioEVoltar()
         {
+            using (var u = new UnidadeTeste())
             using (Form1 f = Tela.Abre())
             {
                 var menu = f.Acha<TabControl>("Menu");
                 var bloco = f.Acha<PictureBox>("pictureBox2");
+                Assert.False(bloco.Enabled);
+                f.Conecta(u);
+                f.Acha<Button>("button14").PerformClick();
+                Assert.True(bloco.Enabled);
                 bloco.Clica();
                 Assert.Equal("tabAgc", menu.SelectedTab.Name);
                 Assert.True(f.Acha<Button>("button7").Visible);

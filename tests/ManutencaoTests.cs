@@ -22,14 +22,14 @@ namespace ZALBEDEX.Tests
             {
                 f.Conecta(u);
                 f.Acha<Button>("button42").PerformClick();
-                f.Acha<RadioButton>("rbDebug2").PerformClick();
+                f.Acha<RadioButton>("rbDebug4").PerformClick();
                 f.Campo<OpenFileDialog>("openPreset").FileName = arquivo;
                 f.Acha<Button>("button1").PerformClick();
                 var recebido = new List<byte>();
                 for (int seq = 0; ; seq++)
                 {
                     byte[] p = u.RecebeComando((int)EnviarPacote.FIRMWARE, f);
-                    Assert.Equal(2, p[4]);
+                    Assert.Equal(4, p[4]);
                     Assert.Equal(seq, p[5] | (p[6] << 8));
                     if (p[7] == 0) break;
                     recebido.AddRange(p.Skip(8).Take(p[7]));

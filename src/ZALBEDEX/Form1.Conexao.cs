@@ -85,6 +85,7 @@ namespace ZALBEDEX
             envio.uPodeEnviar = 1;
             envio.uAlive = 0;
             btnEthernetConnect.Enabled = false;
+            habilitaBlocos();
             StatusBox_txtbx.Text = "Connected to " + texto + ":" + p;
             pedeConfiguracoes();
             envio.PlayVU();

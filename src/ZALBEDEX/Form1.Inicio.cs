@@ -24,6 +24,7 @@ namespace ZALBEDEX
             Gci = new CultureInfo(culturas[idioma]);
             cmbIdioma.SelectedIndex = idioma;
             UpdateVisualLanguage();
+            toolTipGlobal.Active = cbExibirAjuda.Checked;
             clearTabs();
             atualizaBP();
             limpaVULed();
@@ -57,7 +58,7 @@ namespace ZALBEDEX
                 menu[i].Visible = i < 7;
                 menu[i].Click += new EventHandler(this.btnMenu_Click);
             }
-            // Rótulos e listas da data e hora da unidade, na aba de programação.
+            // Rótulos e listas da data e hora da unidade, na aba de programação, à esquerda das linhas.
             Label[] rotulos = { label15, label16, label17, label18, label22, label25 };
             ComboBox[] listas = { comboBox4, comboBox5, comboBox6, comboBox7, comboBox8, comboBox9 };
             string[] textosData = { "Dia", "Mês", "Ano", "Hora", "Minuto", "Semana" };
@@ -68,10 +69,10 @@ namespace ZALBEDEX
                 rotulos[i].Name = nomesRotulos[i];
                 rotulos[i].Text = textosData[i];
                 rotulos[i].AutoSize = true;
-                rotulos[i].Location = new Point(900 + (i % 3) * 58, 300 + (i / 3) * 40);
+                rotulos[i].Location = new Point(4 + (i % 2) * 58, 60 + (i / 2) * 42);
                 listas[i].Name = nomesListas[i];
                 listas[i].DropDownStyle = ComboBoxStyle.DropDownList;
-                listas[i].Location = new Point(900 + (i % 3) * 58, 316 + (i / 3) * 40);
+                listas[i].Location = new Point(4 + (i % 2) * 58, 76 + (i / 2) * 42);
                 listas[i].Size = new Size(54, 21);
                 tabProgramacao.Controls.Add(rotulos[i]);
                 tabProgramacao.Controls.Add(listas[i]);

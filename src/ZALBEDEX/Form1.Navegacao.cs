@@ -13,6 +13,18 @@ namespace ZALBEDEX
             return abas[tag];
         }
 
+        /// <summary>
+        /// Os blocos da tela inicial e a barra de abas começam desabilitados; com a unidade
+        /// conectada, passam a abrir os estágios.
+        /// </summary>
+        private void habilitaBlocos()
+        {
+            Control[] blocos = { btnMainEntradas, pictureBox2, pictureBox3, pictureBox4, pictureBox5, pictureBox6, pictureBox7, pictureBox12,
+                picInput, picAgc, picEnhancer, picMult, picLimiter, picClipper, picDensity, picOut, picMpx };
+            foreach (Control bloco in blocos)
+                bloco.Enabled = true;
+        }
+
         private void btnMainEntradas_Click(object sender, EventArgs e)
         {
             int tag = Convert.ToInt32(((Control)sender).Tag);

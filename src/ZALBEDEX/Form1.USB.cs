@@ -23,6 +23,7 @@ namespace ZALBEDEX
             if (Module1.AbreDispositivo(ConfigurationManager.AppSettings["DispositivoUSB"]))
             {
                 envio.bModoTransmissao = EnviarPacote.USB;
+                habilitaBlocos();
                 pedeConfiguracoes();
                 envio.PlayVU();
                 timerPreset.Enabled = true;
