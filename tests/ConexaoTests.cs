@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using EConTech.Windows.MACUI;
 using Xunit;
@@ -57,6 +58,22 @@ namespace ZALBEDEX.Tests
                 byte[] p = u.RecebeComando(128, f);
                 Assert.NotNull(p);
                 Assert.Equal(500, BitConverter.ToInt32(p, 4));
+            }
+        }
+    
+        [Fact]
+        public void FecharOProgramaParaOsMedidoresEFechaALigacao()
+        {
+            using (var u = new UnidadeTeste())
+            using (Form1 f = Tela.Abre())
+            {
+                f.Conecta(u);
+                f.Close();
+                byte[] p = u.RecebeComando((int)EnviarPacote.PEDE_VU, f);
+                while (p != null && p.Skip(4).Any(b => b != 0))
+                    p = u.RecebeComando((int)EnviarPacote.PEDE_VU, f);
+                Assert.NotNull(p);
+                Assert.Null(f.Campo<EnviarPacote>("envio").udpClient.Client);
             }
         }
     }

@@ -17,6 +17,7 @@ namespace ZALBEDEX.Tests
         public readonly UdpClient Socket = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
         public int Porta => ((IPEndPoint)Socket.Client.LocalEndPoint).Port;
         public IPEndPoint Programa;
+        public volatile bool RespondeAlive = true;
         private readonly System.Collections.Concurrent.BlockingCollection<byte[]> recebidos = new System.Collections.Concurrent.BlockingCollection<byte[]>();
 
         // Uma thread lê tudo o que chega e responde ao alive, como a unidade faz.
@@ -32,7 +33,10 @@ namespace ZALBEDEX.Tests
                         byte[] p = Socket.Receive(ref de);
                         Programa = de;
                         if (Comando(p) == (int)EnviarPacote.ALIVE)
-                            Socket.Send(p, 4, de);
+                        {
+                            if (RespondeAlive)
+                                Socket.Send(p, 4, de);
+                        }
                         else
                             recebidos.Add(p);
                     }

@@ -55,10 +55,16 @@ namespace ZALBEDEX
                 lbPresetAtual.Text = (i < PRESETS_FABRICA ? "F" : "U") + (i % PRESETS_FABRICA + 1).ToString("00") + " " + nomeDoPreset(i);
         }
 
+        // O timer corre a cada poucos milissegundos; o preset em uso é perguntado uma vez por segundo.
+        private DateTime ultimoPedidoPreset;
+
         private void timerPreset_Tick(object sender, EventArgs e)
         {
-            if (envio.bConnectUDP || Module1.fl)
+            if ((envio.bConnectUDP || Module1.fl) && DateTime.Now - ultimoPedidoPreset >= TimeSpan.FromSeconds(1))
+            {
+                ultimoPedidoPreset = DateTime.Now;
                 enviaPedido(EnviarPacote.PRESET_ATUAL, null);
+            }
         }
 
         // Carrega o preset na unidade e lê de volta as configurações, para as abas o mostrarem.
