@@ -81,7 +81,7 @@ namespace ZALBEDEX
             PictureBox[] faixa = { picInput, picAgc, picLimiter, picClipper, picDensity, picOut, picMpx };
             string[] nomesFaixa = { "picInput", "picAgc", "picLimiter", "picClipper", "picDensity", "picOut", "picMpx" };
             string[] tags = { "0", "1", "3", "4", "5", "6", "7" };
-            int[] xs = { 7, 132, 549, 691, 833, 975, 1117 };
+            int[] xs = { 7, 132, 557, 707, 857, 1007, 1157 };
             for (int i = 0; i < faixa.Length; i++)
             {
                 faixa[i].Name = nomesFaixa[i];
@@ -89,37 +89,29 @@ namespace ZALBEDEX
                 faixa[i].BackColor = Color.Transparent;
                 faixa[i].Enabled = false;
                 faixa[i].Location = new Point(xs[i], 488);
-                faixa[i].Size = new Size(137, 24);
+                faixa[i].Size = new Size(120, 24);
                 faixa[i].SizeMode = PictureBoxSizeMode.StretchImage;
                 faixa[i].TabStop = false;
                 faixa[i].MouseClick += new MouseEventHandler(this.picInput_MouseClick);
                 faixa[i].MouseEnter += new EventHandler(this.picInput_MouseEnter);
                 faixa[i].MouseLeave += new EventHandler(this.picInput_MouseLeave);
             }
-            // Lâmpadas e medidores do painel inferior.
-            VU_MeterLibrary.VuMeter[] lampadas = { imgOverIR, imgHRAgc3, imgHRAgc4 };
-            string[] nomesLampadas = { "imgOverIR", "imgHRAgc3", "imgHRAgc4" };
-            Point[] posLampadas = { new Point(40, 420), new Point(330, 420), new Point(350, 420) };
+            // Lâmpadas (18x7) e medidores (18x151) do painel inferior, ao lado dos seus pares.
+            VU_MeterLibrary.VuMeter[] lampadas = { imgOverIR, vuAnalogico, vuDigital, imgHRAgc3, imgHRAgc4 };
+            string[] nomesLampadas = { "imgOverIR", "vuAnalogico", "vuDigital", "imgHRAgc3", "imgHRAgc4" };
+            Point[] posLampadas = { new Point(136, 532), new Point(160, 523), new Point(160, 532), new Point(581, 694), new Point(605, 694) };
             for (int i = 0; i < lampadas.Length; i++)
             {
-                configuraMedidor(lampadas[i], nomesLampadas[i], posLampadas[i], new Size(12, 12), 1, 1);
-                lampadas[i].Led1ColorOn = Color.Red;
-                lampadas[i].LedSize = new Size(12, 12);
+                configuraMedidor(lampadas[i], nomesLampadas[i], posLampadas[i], new Size(18, 7), 1, 1);
+                lampadas[i].Led1ColorOn = i == 1 || i == 2 ? Color.Lime : Color.Red;
+                lampadas[i].LedSize = new Size(16, 5);
+                lampadas[i].Visible = i < 3;
             }
-            VU_MeterLibrary.VuMeter[] medidores = { vuAnalogico, vuDigital, vuClipperMBLow, vuMeter20, vuMeter31 };
-            string[] nomesMedidores = { "vuAnalogico", "vuDigital", "vuClipperMBLow", "vuMeter20", "vuMeter31" };
-            Point[] posMedidores = { new Point(60, 420), new Point(80, 420), new Point(700, 524), new Point(1100, 524), new Point(1130, 524) };
+            VU_MeterLibrary.VuMeter[] medidores = { vuClipperMBLow, vuMeter20, vuMeter31 };
+            string[] nomesMedidores = { "vuClipperMBLow", "vuMeter20", "vuMeter31" };
+            Point[] posMedidores = { new Point(733, 524), new Point(1044, 524), new Point(805, 524) };
             for (int i = 0; i < medidores.Length; i++)
-            {
-                if (i < 2)
-                {
-                    configuraMedidor(medidores[i], nomesMedidores[i], posMedidores[i], new Size(12, 12), 1, 1);
-                    medidores[i].Led1ColorOn = Color.Lime;
-                    medidores[i].LedSize = new Size(12, 12);
-                }
-                else
-                    configuraMedidor(medidores[i], nomesMedidores[i], posMedidores[i], new Size(18, 151), 30, 30);
-            }
+                configuraMedidor(medidores[i], nomesMedidores[i], posMedidores[i], new Size(18, 151), 30, 30);
             lbPresetAtual.Name = "lbPresetAtual";
             lbPresetAtual.AutoSize = true;
             lbPresetAtual.Location = new Point(100, 404);
