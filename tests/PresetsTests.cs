@@ -89,6 +89,7 @@ namespace ZALBEDEX.Tests
                 Assert.Equal(new byte[] { 27, 0xFF }, u.RecebeComando((int)EnviarPacote.ESCREVE_PRESET, f).Skip(4).Take(2));
                 byte[] bloco = u.RecebeComando((int)EnviarPacote.ESCREVE_PRESET, f);
                 Assert.Equal(new byte[] { 27, 0, 2 }.Concat(pares), bloco.Skip(4));
+                Assert.Equal(new byte[] { 27, 1, 0 }, u.RecebeComando((int)EnviarPacote.ESCREVE_PRESET, f).Skip(4));
                 Directory.Delete(Path.GetDirectoryName(arquivo), true);
             }
         }

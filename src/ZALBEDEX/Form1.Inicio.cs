@@ -119,6 +119,7 @@ namespace ZALBEDEX
             lbVersao.AutoSize = true;
             lbVersao.Location = new Point(1100, 404);
             lbVersao.Text = "v" + typeof(Form1).Assembly.GetName().Version.ToString(2);
+            Menu.SelectedIndexChanged += new EventHandler(this.Menu_SelectedIndexChanged);
             toolTipGlobal.IsBalloon = true;
             toolTipGlobal.ShowAlways = true;
             toolTipGlobal.Popup += new PopupEventHandler(this.toolTipGlobal_Popup);

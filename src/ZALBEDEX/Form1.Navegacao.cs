@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ZALBEDEX
@@ -84,6 +86,24 @@ namespace ZALBEDEX
             else
                 return;
             e.Handled = true;
+        }
+
+        // Sob o Mono (X11), as janelas dos controles de uma aba podem ficar empilhadas fora da ordem
+        // do designer na primeira vez que a aba aparece, com a figura de fundo por cima dos rótulos e
+        // botões; cada aba volta à ordem do designer quando aparece pela primeira vez.
+        private readonly HashSet<TabPage> abasOrdenadas = new HashSet<TabPage>();
+
+        private void Menu_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            TabPage aba = Menu.SelectedTab;
+            if (aba == null || !abasOrdenadas.Add(aba))
+                return;
+            BeginInvoke((MethodInvoker)delegate
+            {
+                List<Control> filhos = aba.Controls.Cast<Control>().ToList();
+                for (int i = filhos.Count - 1; i >= 0; i--)
+                    filhos[i].BringToFront();
+            });
         }
 
         // Barra de abas e setas: Tag 0..9 são os estágios, 101 e 102 as setas voltar e avançar.

@@ -236,7 +236,7 @@ namespace ZALBEDEX
             int sequencia = 0;
             for (int k = 0; ; k += 48, sequencia++)
             {
-                int n = Math.Min(48, pares.Count - k);
+                int n = Math.Max(0, Math.Min(48, pares.Count - k));
                 var bloco = new List<byte> { (byte)posicao, (byte)sequencia, (byte)(n / 8) };
                 if (n > 0)
                     bloco.AddRange(pares.GetRange(k, n));
