@@ -90,7 +90,8 @@ namespace ZALBEDEX
 
         // Sob o Mono (X11), as janelas dos controles de uma aba podem ficar empilhadas fora da ordem
         // do designer na primeira vez que a aba aparece, com a figura de fundo por cima dos rótulos e
-        // botões; cada aba volta à ordem do designer quando aparece pela primeira vez.
+        // botões; cada aba (com os painéis dentro dela) volta à ordem do designer quando aparece
+        // pela primeira vez.
         private readonly HashSet<TabPage> abasOrdenadas = new HashSet<TabPage>();
 
         private void Menu_SelectedIndexChanged(object sender, EventArgs e)
@@ -98,12 +99,17 @@ namespace ZALBEDEX
             TabPage aba = Menu.SelectedTab;
             if (aba == null || !abasOrdenadas.Add(aba))
                 return;
-            BeginInvoke((MethodInvoker)delegate
+            BeginInvoke((MethodInvoker)delegate { reordena(aba); });
+        }
+
+        private static void reordena(Control pai)
+        {
+            List<Control> filhos = pai.Controls.Cast<Control>().ToList();
+            for (int i = filhos.Count - 1; i >= 0; i--)
             {
-                List<Control> filhos = aba.Controls.Cast<Control>().ToList();
-                for (int i = filhos.Count - 1; i >= 0; i--)
-                    filhos[i].BringToFront();
-            });
+                filhos[i].BringToFront();
+                reordena(filhos[i]);
+            }
         }
 
         // Barra de abas e setas: Tag 0..9 são os estágios, 101 e 102 as setas voltar e avançar.
