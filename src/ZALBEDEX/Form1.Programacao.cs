@@ -81,12 +81,9 @@ namespace ZALBEDEX
 
         private void btnClearConfig_Click(object sender, EventArgs e)
         {
+            ComboBox[] horas = listasHora(), minutos = listasMinuto(), presets = listasPresetProgramacao();
             for (int linha = 0; linha < 12; linha++)
-            {
-                listasHora()[linha].SelectedIndex = -1;
-                listasMinuto()[linha].SelectedIndex = -1;
-                listasPresetProgramacao()[linha].SelectedIndex = -1;
-            }
+                horas[linha].SelectedIndex = minutos[linha].SelectedIndex = presets[linha].SelectedIndex = -1;
             guardaDiaProgramacao();
         }
 
