@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using EConTech.Windows.MACUI;
 using Xunit;
@@ -76,6 +78,47 @@ namespace ZALBEDEX.Tests
         {
             int v = Envia("tabSaidaMonitor", f => f.Acha<RadioButton>("rbLR_MonoL").PerformClick(), 0xC218);
             Assert.Equal(2, (v >> 8) & 0xFF);
+        }
+
+        // Cada ajuste sai no endereço e na forma em que atualizaComponenteVisual o lê: a unidade do
+        // teste devolve na leitura de tudo os pares que recebeu, e os controles voltam aos valores.
+        [Fact]
+        public void AjustesVoltamNaLeituraDaUnidade()
+        {
+            using (var u = new UnidadeTeste())
+            using (Form1 f = Tela.Abre())
+            {
+                f.Conecta(u);
+                var pares = new List<byte>();
+                Action<Action, int> guarda = (acao, endereco) =>
+                {
+                    acao();
+                    byte[] p = u.RecebeComando(endereco, f);
+                    Assert.NotNull(p);
+                    pares.AddRange(BitConverter.GetBytes(endereco).Concat(p.Skip(4).Take(4)));
+                };
+                MACTrackBar ganho = f.Acha<MACTrackBar>("tbVolumeGanho"), slope = f.Acha<MACTrackBar>("tbLimiterSlopeHI"),
+                    gate = f.Acha<MACTrackBar>("tbGateGateAtack"), ratio = f.Acha<MACTrackBar>("tbMultRatioLow"),
+                    esquerdo = f.Acha<MACTrackBar>("tbDLVolume"), direito = f.Acha<MACTrackBar>("tbDRVolume");
+                guarda(() => ganho.Value = -4, 0x9222);
+                guarda(() => f.Acha<CheckBox>("radioGHhold2").Checked = true, 0xA20D);
+                guarda(() => slope.Value = 40, 0x923F);
+                guarda(() => gate.Value = 300, 0x9214);
+                guarda(() => ratio.Value = 25, 0xA20B);
+                guarda(() => f.Acha<RadioButton>("rbDLR_Stereo").PerformClick(), 0xC215);
+                guarda(() => direito.Value = -100, 0xC203);
+                guarda(() => { }, 0xC202);
+
+                ganho.Value = 0;
+                slope.Value = 100;
+                gate.Value = 100;
+                ratio.Value = 100;
+                direito.Value = 0;
+                u.Responde(EnviarPacote.LE_TUDO, pares.ToArray());
+                Assert.True(Tela.Espera(() => direito.Value == -100));
+                Assert.Equal(new[] { -4, 40, 300, 25, -100 }, new[] { ganho.Value, slope.Value, gate.Value, ratio.Value, esquerdo.Value });
+                Assert.Equal("1:4", f.Acha<TextBox>("edtMultRatioLow").Text);
+            }
         }
 
         [Fact]

@@ -778,7 +778,7 @@ namespace ZALBEDEX
 			// The slider spans -300 to 0, and the unscaled value is what gets sent.
 			int x = tbVolumeMPXTrimR.Value;
 			edtMpxTrimR.Text = (x / 100.00).ToString() + ",00";
-			SendCommand(83, x);
+			SendCommand(0xC236, x);
 		}
 
 		private void label51_Click(object sender, EventArgs e)
@@ -791,7 +791,7 @@ namespace ZALBEDEX
 			
 			x = tbVolumeMPXTrimL.Value;
 			edtMpxTrimL.Text = (x/100.00).ToString()+",00";
-			SendCommand(82, x);
+			SendCommand(0xC235, x);
 		}
 
         //------- Volume Output
@@ -800,7 +800,7 @@ namespace ZALBEDEX
             int x;
 
             x = Convert.ToInt32(tbVolumeOutputAttn.Value);
-            SendCommand(66, x);
+            SendCommand(0xC206, x);
             edtVolumeFinalMPX.Text = x.ToString() + ",0" + " dB";
         }
 		private void tbLimiterSlopeHI_ValueChanged(object sender, EventArgs e)
@@ -814,7 +814,7 @@ namespace ZALBEDEX
 			y = 100 / x;
 			edtLimiterSlopeHI.Text = "1:"+y.ToString();
 			// The processor gets the raw slider value, not the displayed ratio.
-			SendCommand(93, x);
+			SendCommand(0x923F, x);
 		}
 
 		private void tbLimiterSlopeMH_ValueChanged(object sender, EventArgs e)
@@ -825,7 +825,7 @@ namespace ZALBEDEX
             x = Convert.ToInt32(tbLimiterSlopeMH.Value);
             y = 100 / x;
             edtLimiterSlopeMH.Text = "1:" + y.ToString();
-            SendCommand(92, x);
+            SendCommand(0x9237, x);
 		}
 
 		private void tbLimiterSlopeML_ValueChanged(object sender, EventArgs e)
@@ -836,7 +836,7 @@ namespace ZALBEDEX
             x = Convert.ToInt32(tbLimiterSlopeML.Value);
             y = 100 / x;
             edtLimiterSlopeML.Text = "1:" + y.ToString();
-            SendCommand(91, x);
+            SendCommand(0x922F, x);
 		}
 
 		private void cbTxFinalClip2_CheckedChanged(object sender, EventArgs e)
@@ -844,7 +844,7 @@ namespace ZALBEDEX
 			int x=0;
 			// CheckBox toggles Checked before raising Click, so this reads the new state.
 			if(cbTxFinalClip2.Checked)x=1;
-			SendCommand(200,x);
+			SendCommand(0xC23D,x);
 		}
 		
 		private void tbClipperTX1Final2Threshold_ValueChanged(object sender, EventArgs e)
@@ -853,7 +853,7 @@ namespace ZALBEDEX
 			
 			x = tbClipperTX1Final2Threshold.Value;
 			edtClipperTX1Final2Threshold.Text = (x/10.0).ToString();
-			SendCommand(213,x);
+			SendCommand(0xC21F,x);
 		}
 		
 		//--------------------------------
@@ -865,7 +865,7 @@ namespace ZALBEDEX
 			
 			x = tbClipperTX1FinalThreshold.Value;
 			edtClipperTX1FinalThreshold.Text = (x/10.0).ToString();
-			SendCommand(213,x);
+			SendCommand(0xC21E,x);
 		}
 		
 		//-------------------------------------
@@ -877,17 +877,23 @@ namespace ZALBEDEX
 			x = tbClipperTX1Threshold.Value;
 			// The slider holds tenths of a dB, so -400 shows as -40. The unscaled value is sent.
 			edtClipperTX1Threshold.Text = (x/10.0).ToString();
-			SendCommand(212,x);
+			SendCommand(0xC21D,x);
 		}
 		
         private void tbGateFastPeakAtack_ValueChanged(object sender, EventArgs e)
         {
             int x;
 
+            // Os outros sliders do gate ligados aqui vão cada um ao seu endereço.
+            if (sender != tbGateHoldReleaseTime)
+            {
+                enviaSlider((EConTech.Windows.MACUI.MACTrackBar)sender);
+                return;
+            }
             // Hold time runs from 10 to 100000 ms and is sent unscaled.
             x = tbGateHoldReleaseTime.Value;
             edtGateHoldReleaseTime.Text = x.ToString() + " ms";
-            SendCommand(128, x);
+            SendCommand(0x920B, x);
         }
 	}
 }

@@ -20,7 +20,12 @@ namespace ZALBEDEX
             { "tbAgcLowIdleLevel", new[] { 0x9208, 1 } },
             { "tbAgcHoldThreshold", new[] { 0x9209, 0 } },
             { "tbAgcRatioLow", new[] { 0x920C, 5 } },
+            { "tbGateFastPeakAtack", new[] { 0x920F, 0 } },
+            { "tbGateFastPeakRelease", new[] { 0x9210, 0 } },
             { "tbGateGateThreshold", new[] { 0x9212, 0 } },
+            { "tbGateGateMaxAtn", new[] { 0x9213, 0 } },
+            { "tbGateGateAtack", new[] { 0x9214, 0 } },
+            { "tbGateGateRelease", new[] { 0x9215, 0 } },
             { "tbLTrim", new[] { 0x921A, 1 } },
             { "tbVolumeInputDigital", new[] { 0x921C, 0 } },
             { "tbVolumeGanho", new[] { 0x9222, 0 } },
@@ -75,19 +80,20 @@ namespace ZALBEDEX
             int[] p;
             if (!parametrosEstagios1.TryGetValue(tb.Name, out p) && !parametrosEstagios2.TryGetValue(tb.Name, out p))
                 return;
+            int v = tb.Value;
+            int[] valores = { v, -v, 2 * v, 5 * v, tb.Maximum - (v - tb.Minimum), v <= 10 ? v + 10 : (v - 8) * 10,
+                v == tb.Minimum ? 0 : -v, v, v, v, v };
+            int valor = valores[p[1]];
             if (tb.Tag != null)
             {
                 Information_Update(tb);
                 Control[] caixa = Controls.Find("edt" + tb.Name.Substring(2), true);
                 if (caixa.Length == 0)
                     caixa = Controls.Find("lb" + tb.Name.Substring(2), true);
+                // As caixas de razão e de inclinação mostram a razão (1:N), como as do Form1.9.cs.
                 if (caixa.Length > 0)
-                    caixa[0].Text = lbInformacoes.Text;
+                    caixa[0].Text = tb.Name.Contains("Ratio") || tb.Name.Contains("Slope") ? "1:" + (100 / valor) : lbInformacoes.Text;
             }
-            int v = tb.Value;
-            int[] valores = { v, -v, 2 * v, 5 * v, tb.Maximum - (v - tb.Minimum), v <= 10 ? v + 10 : (v - 8) * 10,
-                v == tb.Minimum ? 0 : -v, v, v, v, v };
-            int valor = valores[p[1]];
             CheckBox[] mudos = { cbLimiter1Mute, cbLimiter2Mute, cbLimiter3Mute, cbLimiter4Mute };
             if (p[1] >= 7 && mudos[p[1] - 7].Checked)
                 valor = -127;
@@ -142,7 +148,8 @@ namespace ZALBEDEX
 
         private void radioGHhold2_CheckedChanged(object sender, EventArgs e)
         {
-            SendCommand(0xA20D, radioGHhold2.Checked ? 1 : 0);
+            // Com o bit 1, atualizaComponenteVisual toma o valor só como a flag, não como ganho.
+            SendCommand(0xA20D, (radioGHhold2.Checked ? 1 : 0) | 2);
         }
 
         private void rbAgcBPON_CheckedChanged(object sender, EventArgs e)

@@ -112,6 +112,14 @@ namespace ZALBEDEX
         {
             RadioButton[] modos = { rbDLR_Stereo, rbDLR_MonoLR, rbDLR_MonoL, rbDLR_MonoR, rbDLR_LPR };
             SendCommand(0xC215, Math.Max(0, Array.FindIndex(modos, r => r.Checked)) << 16);
+            volumeDigitalJunto(tbDLVolume, tbDRVolume);
+        }
+
+        // Nos modos Stereo e L+R da saída digital, L e R andam (e são enviados) juntos.
+        private void volumeDigitalJunto(MACTrackBar movido, MACTrackBar par)
+        {
+            if (rbDLR_Stereo.Checked || rbDLR_LPR.Checked)
+                par.Value = movido.Value;
         }
 
         private void cbOutputRate_SelectedIndexChanged(object sender, EventArgs e)
@@ -163,11 +171,13 @@ namespace ZALBEDEX
         private void tbDLVolume_ValueChanged(object sender, EventArgs e)
         {
             enviaSlider((MACTrackBar)sender);
+            volumeDigitalJunto(tbDLVolume, tbDRVolume);
         }
 
         private void tbDRVolume_ValueChanged(object sender, EventArgs e)
         {
             enviaSlider((MACTrackBar)sender);
+            volumeDigitalJunto(tbDRVolume, tbDLVolume);
         }
 
         private void tbDeEnfaseGain_ValueChanged(object sender, EventArgs e)
