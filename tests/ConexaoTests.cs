@@ -55,7 +55,7 @@ namespace ZALBEDEX.Tests
             {
                 f.Conecta(u);
                 f.Acha<MACTrackBar>("tbGateHoldReleaseTime").Value = 500;
-                byte[] p = u.RecebeComando(128, f);
+                byte[] p = u.RecebeComando(0x920B, f);
                 Assert.NotNull(p);
                 Assert.Equal(500, BitConverter.ToInt32(p, 4));
             }

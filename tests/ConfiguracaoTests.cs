@@ -23,22 +23,22 @@ namespace ZALBEDEX.Tests
             using (Form1 f = Tela.Abre())
             using (var dialogos = new Dialogos("OK"))
             {
-                f.Conecta(u);
-                u.Responde(EnviarPacote.LE_SENHA, Encoding.ASCII.GetBytes("4321"));
-                Assert.True(Tela.Espera(() => f.Acha<TabControl>("Menu").SelectedTab.Name == "tabSenha"));
+                f.Conecta(u, false);
                 var slider = f.Acha<MACTrackBar>("tbGateHoldReleaseTime");
                 slider.Value = 700;
-                Assert.Null(u.RecebeComando(128, f, 1));
+                Assert.Null(u.RecebeComando(0x920B, f, 1));
+                u.Responde(EnviarPacote.LE_SENHA, Encoding.ASCII.GetBytes("4321"));
+                Assert.True(Tela.Espera(() => f.Acha<TabControl>("Menu").SelectedTab.Name == "tabSenha"));
 
                 DigitaSenha(f, "1234");
                 Assert.Equal(1, dialogos.Vistos);
                 slider.Value = 800;
-                Assert.Null(u.RecebeComando(128, f, 1));
+                Assert.Null(u.RecebeComando(0x920B, f, 1));
 
                 DigitaSenha(f, "4321");
                 Assert.False(f.Acha<Label>("lbBloqueado").Visible);
                 slider.Value = 900;
-                Assert.Equal(900, BitConverter.ToInt32(u.RecebeComando(128, f), 4));
+                Assert.Equal(900, BitConverter.ToInt32(u.RecebeComando(0x920B, f), 4));
             }
         }
 

@@ -140,14 +140,21 @@ namespace ZALBEDEX.Tests
             return condicao();
         }
 
-        /// <summary>Conecta a tela à unidade do teste como o usuário faz na aba de conexão.</summary>
-        public static void Conecta(this Form1 f, UnidadeTeste u)
+        /// <summary>
+        /// Conecta a tela à unidade do teste como o usuário faz na aba de conexão; semSenha: a
+        /// unidade responde que não tem senha, e a tela pode enviar.
+        /// </summary>
+        public static void Conecta(this Form1 f, UnidadeTeste u, bool semSenha = true)
         {
             f.Acha<Button>("button21").PerformClick();
             f.Acha<TextBox>("txtIPConnection").Text = "127.0.0.1";
             f.Acha<TextBox>("porta").Text = u.Porta.ToString();
             f.Acha<Button>("btnEthernetConnect").PerformClick();
             u.RecebeComando((int)EnviarPacote.LE_TUDO, f);
+            if (!semSenha)
+                return;
+            u.Responde(EnviarPacote.LE_SENHA, new byte[4]);
+            Espera(() => !f.Campo<EnviarPacote>("envio").envioBlocked);
         }
     }
 }

@@ -22,6 +22,7 @@ namespace ZALBEDEX.Tests
         [DllImport("libc")] static extern int tcsetattr(int fd, int quando, byte[] termios);
         [DllImport("libc")] static extern void cfmakeraw(byte[] termios);
         [DllImport("libc")] static extern IntPtr read(int fd, byte[] buf, IntPtr n);
+        [DllImport("libc")] static extern IntPtr write(int fd, byte[] buf, IntPtr n);
         [DllImport("libc")] static extern int symlink(string alvo, string caminho);
         [DllImport("libc")] static extern int poll(int[] fds, int n, int ms);
 
@@ -74,9 +75,15 @@ namespace ZALBEDEX.Tests
                     byte[] r;
                     while ((r = Relatorio(mestre, f)) != null && (r[1] | (r[2] << 8)) != EnviarPacote.LE_TUDO) { }
                     Assert.NotNull(r);
+                    // A unidade responde que não tem senha; só então os ajustes saem. A resposta vai
+                    // de novo até chegar: as telas dos testes anteriores também leem o dispositivo.
+                    byte[] semSenha = new byte[65];
+                    semSenha[1] = unchecked((byte)EnviarPacote.LE_SENHA);
+                    semSenha[2] = (byte)(EnviarPacote.LE_SENHA >> 8);
+                    Assert.True(Tela.Espera(() => write(mestre, semSenha, (IntPtr)semSenha.Length) != IntPtr.Zero && !f.Campo<EnviarPacote>("envio").envioBlocked));
                     f.Acha<MACTrackBar>("tbGateHoldReleaseTime").Value = 1234;
-                    while ((r = Relatorio(mestre, f)) != null && r[1] != 128) { }
-                    Assert.Equal(new byte[] { 0, 128, 0, 0, 0 }, new ArraySegment<byte>(r, 0, 5));
+                    while ((r = Relatorio(mestre, f)) != null && (r[1] | (r[2] << 8)) != 0x920B) { }
+                    Assert.Equal(new byte[] { 0, 0x0B, 0x92, 0, 0 }, new ArraySegment<byte>(r, 0, 5));
                     Assert.Equal(1234, BitConverter.ToInt32(r, 5));
                 }
             }

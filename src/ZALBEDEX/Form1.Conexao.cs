@@ -85,7 +85,9 @@ namespace ZALBEDEX
             envio.uPodeEnviar = 1;
             envio.uAlive = 0;
             btnEthernetConnect.Enabled = false;
-            habilitaBlocos();
+            habilitaBlocos(true);
+            // Até a resposta da senha mostrar que não há senha, nada que altere a unidade sai.
+            envio.envioBlocked = true;
             StatusBox_txtbx.Text = "Connected to " + texto + ":" + p;
             pedeConfiguracoes();
             envio.PlayVU();
@@ -322,6 +324,9 @@ namespace ZALBEDEX
                 envio.bConnectUDP = false;
                 envio.Desconectar();
                 envio.udpClient = null;
+                // Sem ligação nada sai: o modo USB sem unidade USB aberta não envia.
+                envio.bModoTransmissao = EnviarPacote.USB;
+                habilitaBlocos(Module1.fl);
             }
             btnEthernetConnect.Enabled = true;
             limpaVULed();

@@ -28,7 +28,7 @@ namespace ZALBEDEX
                 config.Save(ConfigurationSaveMode.Modified);
             }
             if (envio.bConnectUDP || Module1.fl)
-                enviaPedido(EnviarPacote.IDIOMA, new byte[] { (byte)idioma });
+                enviaAlteracao(EnviarPacote.IDIOMA, new byte[] { (byte)idioma });
         }
     }
 }

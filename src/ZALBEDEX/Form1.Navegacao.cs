@@ -17,14 +17,14 @@ namespace ZALBEDEX
 
         /// <summary>
         /// Os blocos da tela inicial e a barra de abas começam desabilitados; com a unidade
-        /// conectada, passam a abrir os estágios.
+        /// conectada, passam a abrir os estágios, e sem ligação voltam a ficar desabilitados.
         /// </summary>
-        private void habilitaBlocos()
+        private void habilitaBlocos(bool habilitados)
         {
             Control[] blocos = { btnMainEntradas, pictureBox2, pictureBox3, pictureBox4, pictureBox5, pictureBox6, pictureBox7, pictureBox12,
                 picInput, picAgc, picEnhancer, picMult, picLimiter, picClipper, picDensity, picOut, picMpx };
             foreach (Control bloco in blocos)
-                bloco.Enabled = true;
+                bloco.Enabled = habilitados;
         }
 
         private void btnMainEntradas_Click(object sender, EventArgs e)

@@ -8,7 +8,8 @@ namespace ZALBEDEX
     {
         /// <summary>
         /// Abre a unidade USB do caminho configurado e lê as suas configurações, com o progresso em
-        /// progressao; sem unidade, mostra lbAtualizacao. Depois segue para a tela inicial.
+        /// progressao; sem unidade, mostra lbAtualizacao. Depois segue para a tela inicial, se a de carga
+        /// ainda estiver à vista.
         /// </summary>
         private void procuraUnidadeUSB()
         {
@@ -18,12 +19,14 @@ namespace ZALBEDEX
             espera.Tick += (s, e) =>
             {
                 espera.Dispose();
-                Menu.SelectedTab = tabInicial;
+                if (Menu.SelectedTab == tabCarregando)
+                    Menu.SelectedTab = tabInicial;
             };
             if (Module1.AbreDispositivo(ConfigurationManager.AppSettings["DispositivoUSB"]))
             {
                 envio.bModoTransmissao = EnviarPacote.USB;
-                habilitaBlocos();
+                habilitaBlocos(true);
+                envio.envioBlocked = true;
                 pedeConfiguracoes();
                 envio.PlayVU();
                 timerPreset.Enabled = true;
