@@ -74,6 +74,8 @@ namespace ZALBEDEX.Tests
             {
                 f.Conecta(u);
                 f.Acha<Button>("button16").PerformClick();
+                // O preset exportado é o da lista escolhida por último.
+                f.Acha<ListBox>("listaPresetUsuario").SelectedIndex = 2;
                 f.Acha<ListBox>("listaPresetFabrica").SelectedIndex = 4;
                 f.Campo<SaveFileDialog>("exportPreset").FileName = arquivo;
                 f.Acha<Button>("btnExport").PerformClick();

@@ -67,6 +67,20 @@ namespace ZALBEDEX
             vuMeter8.Level = 30;
             vuMeter9.Level = 30;
             vuMeter10.Level = 30;
+
+            vuEnhancerLowPainel.Level = 0;
+            vuEnhancerMidPainel.Level = 0;
+            vuEnhancerHighPainel.Level = 0;
+            vuEnhancerStereoPainel.Level = 0;
+            vuMeter23.Level = 30;
+            vuMeter24.Level = 30;
+            vuMeter31.Level = 30;
+            vuMeterBassClipMonitorPainel.Level = 30;
+            vuBassClipTXPainel.Level = 30;
+            vuMeter15.Level = 30;
+            vuBassClipTX.Level = 30;
+            vuMeter59.Level = 30;
+            vuMeter60.Level = 0;
         }
 
         protected unsafe void atualizaLeds()

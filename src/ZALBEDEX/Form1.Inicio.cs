@@ -58,25 +58,6 @@ namespace ZALBEDEX
                 menu[i].Visible = i < 7;
                 menu[i].Click += new EventHandler(this.btnMenu_Click);
             }
-            // Rótulos e listas da data e hora da unidade, na aba de programação, à esquerda das linhas.
-            Label[] rotulos = { label15, label16, label17, label18, label22, label25 };
-            ComboBox[] listas = { comboBox4, comboBox5, comboBox6, comboBox7, comboBox8, comboBox9 };
-            string[] textosData = { "Dia", "Mês", "Ano", "Hora", "Minuto", "Semana" };
-            string[] nomesRotulos = { "label15", "label16", "label17", "label18", "label22", "label25" };
-            string[] nomesListas = { "comboBox4", "comboBox5", "comboBox6", "comboBox7", "comboBox8", "comboBox9" };
-            for (int i = 0; i < rotulos.Length; i++)
-            {
-                rotulos[i].Name = nomesRotulos[i];
-                rotulos[i].Text = textosData[i];
-                rotulos[i].AutoSize = true;
-                rotulos[i].Location = new Point(4 + (i % 2) * 58, 60 + (i / 2) * 42);
-                listas[i].Name = nomesListas[i];
-                listas[i].DropDownStyle = ComboBoxStyle.DropDownList;
-                listas[i].Location = new Point(4 + (i % 2) * 58, 76 + (i / 2) * 42);
-                listas[i].Size = new Size(54, 21);
-                tabProgramacao.Controls.Add(rotulos[i]);
-                tabProgramacao.Controls.Add(listas[i]);
-            }
             // Barra das abas de processamento, abaixo do Menu; picEnhancer e picMult já estão nela.
             PictureBox[] faixa = { picInput, picAgc, picLimiter, picClipper, picDensity, picOut, picMpx };
             string[] nomesFaixa = { "picInput", "picAgc", "picLimiter", "picClipper", "picDensity", "picOut", "picMpx" };

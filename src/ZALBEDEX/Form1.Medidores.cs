@@ -10,8 +10,8 @@ namespace ZALBEDEX
     {
         // Bloco de medidores da unidade: 16 palavras; as de bytes 12, 36, 44 e 52 são flags das lâmpadas.
         private const int TAMANHO_VU = 64;
-        private static readonly int[] palavrasPainel = { 0, 1, 2, 4, 5 };
-        private static readonly int[] palavrasAba = { 6, 7, 8, 10, 12, 14, 15 };
+        private static readonly int[] palavrasPainel = { 0, 1, 2, 4, 5, 14, 15 };
+        private static readonly int[] palavrasAba = { 6, 7, 8, 10, 12 };
         private volatile bool novoVU;
         private bool medidoresAtivos;
         private VuMeter[] medidoresPainel;
@@ -23,7 +23,9 @@ namespace ZALBEDEX
             for (int i = 0; i < TAMANHO_VU / 4; i++)
                 envio.uValorArm[i] = 0;
             medidoresPainel = new VuMeter[] { vuMeter2, vuMeter3, vuMeterAGC, vuClipperMBLow, vuMeter14, vuMeter13, vuMeter12, vuMeter11,
-                vuMeter5, vuMeter6, vuMeter21, vuMeter17, vuMeter20, vuMeter16, vuMeter7, vuMeter8, vuMeter9, vuMeter10 };
+                vuMeter5, vuMeter6, vuMeter21, vuMeter17, vuMeter20, vuMeter16, vuMeter7, vuMeter8, vuMeter9, vuMeter10,
+                vuEnhancerLowPainel, vuEnhancerMidPainel, vuEnhancerHighPainel, vuEnhancerStereoPainel, vuMeter23, vuMeter24, vuMeter31,
+                vuMeterBassClipMonitorPainel, vuBassClipTXPainel, vuMeter15 };
             medidoresAba = new Dictionary<TabPage, VuMeter[]>
             {
                 { tabEntrada, new VuMeter[] { vuMeter19, vuMeter18, vuMeter50, vuMeter49 } },
@@ -33,6 +35,7 @@ namespace ZALBEDEX
                 { tabLimiter, new VuMeter[] { vuMeter44, vuMeter43, vuMeter42, vuMeter40, vuMeter39, vuMeter38, vuMeter37, vuMeter36, vuMeter28, vuMeter29, vuMeter34, vuMeter35 } },
                 { tabDualBandClipper, new VuMeter[] { vuMeter51 } },
                 { tabSaidaMonitor, new VuMeter[] { vuMeter41, vuMeter46, vuMeter30 } },
+                { tabSaidaTX, new VuMeter[] { vuBassClipTX, vuMeter59, vuMeter60 } },
             };
         }
 

@@ -79,15 +79,21 @@ namespace ZALBEDEX
             }
         }
 
+        // Escolher numa lista desfaz a escolha da outra: presetEscolhido é o último escolhido.
         private void listaPresetFabrica_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (listaPresetFabrica.SelectedIndex >= 0)
+                listaPresetUsuario.ClearSelected();
             recuperaPreset(listaPresetFabrica.SelectedIndex);
         }
 
         private void listaPresetUsuario_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (listaPresetUsuario.SelectedIndex >= 0)
+            {
+                listaPresetFabrica.ClearSelected();
                 recuperaPreset(listaPresetUsuario.SelectedIndex + PRESETS_FABRICA);
+            }
         }
 
         // Grava as configurações atuais da unidade como preset: o botão escondido nas posições de
