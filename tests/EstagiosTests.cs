@@ -99,12 +99,14 @@ namespace ZALBEDEX.Tests
                 };
                 MACTrackBar ganho = f.Acha<MACTrackBar>("tbVolumeGanho"), slope = f.Acha<MACTrackBar>("tbLimiterSlopeHI"),
                     gate = f.Acha<MACTrackBar>("tbGateGateAtack"), ratio = f.Acha<MACTrackBar>("tbMultRatioLow"),
-                    esquerdo = f.Acha<MACTrackBar>("tbDLVolume"), direito = f.Acha<MACTrackBar>("tbDRVolume");
+                    esquerdo = f.Acha<MACTrackBar>("tbDLVolume"), direito = f.Acha<MACTrackBar>("tbDRVolume"),
+                    clip2 = f.Acha<MACTrackBar>("tbClipperTX1Final2Threshold");
                 guarda(() => ganho.Value = -4, 0x9222);
                 guarda(() => f.Acha<CheckBox>("radioGHhold2").Checked = true, 0xA20D);
                 guarda(() => slope.Value = 40, 0x923F);
                 guarda(() => gate.Value = 300, 0x9214);
                 guarda(() => ratio.Value = 25, 0xA20B);
+                guarda(() => clip2.Value = -150, 0xC21F);
                 guarda(() => f.Acha<RadioButton>("rbDLR_Stereo").PerformClick(), 0xC215);
                 guarda(() => direito.Value = -100, 0xC203);
                 guarda(() => { }, 0xC202);
@@ -113,10 +115,11 @@ namespace ZALBEDEX.Tests
                 slope.Value = 100;
                 gate.Value = 100;
                 ratio.Value = 100;
+                clip2.Value = -400;
                 direito.Value = 0;
                 u.Responde(EnviarPacote.LE_TUDO, pares.ToArray());
                 Assert.True(Tela.Espera(() => direito.Value == -100));
-                Assert.Equal(new[] { -4, 40, 300, 25, -100 }, new[] { ganho.Value, slope.Value, gate.Value, ratio.Value, esquerdo.Value });
+                Assert.Equal(new[] { -4, 40, 300, 25, -150, -100 }, new[] { ganho.Value, slope.Value, gate.Value, ratio.Value, clip2.Value, esquerdo.Value });
                 Assert.Equal("1:4", f.Acha<TextBox>("edtMultRatioLow").Text);
             }
         }
